@@ -141,7 +141,7 @@ namespace ProductNW7CheckDigit
 					using (StreamReader sr = new StreamReader(this.InputFilePathTextBox.Text, inEncode))
 					{
 						// Peek returns -1 at end of file; reading stops there.
-						while(sr.Peek() > 0)
+						while(sr.Peek() >= 0)
 						{
 							// 処理ファイルの読込
 							string[] readbuf= sr.ReadLine().Split(seperateChar);
@@ -182,7 +182,6 @@ namespace ProductNW7CheckDigit
 								// スタート・ストップキャラクターのチェック
 								startchar = targetData[0].ToString();
 								stopchar = targetData[targetData.Length-1].ToString();
-								// Only upper-case A to D pass CheckChara.
 								if(CheckChara(startchar[0])== false || CheckChara(stopchar[0]) == false)
 								{
 									// スタート・ストップキャラクターが正しくないならそこで降り
@@ -198,9 +197,9 @@ namespace ProductNW7CheckDigit
 									targetDataArrange = targetData;
 							}
 
-							// Modulus 10 weight 3-1 requires at least six characters between start
+							// Modulus 11 weight 2-7 requires at least six characters between start
 							// and stop.
-							if(this.CheckDigitMethodComboBox.SelectedIndex == (int)CDMETHOD.MOD1031)
+							if(this.CheckDigitMethodComboBox.SelectedIndex == (int)CDMETHOD.MOD11)
 							{
 								if(targetDataArrange.Length < 6)
 								{
@@ -309,9 +308,8 @@ namespace ProductNW7CheckDigit
 										}
 										else if(this.CheckDigitMethodComboBox.SelectedIndex == (int)CDMETHOD.MOD1120)
 										{
-											// The rightmost digit gets weight 0 and contributes
-											// nothing to the sum.
-											work *= k-1;
+											// Weights start at 2 on the rightmost digit.
+											work *= k+1;
 										}
 										i+= work;
 									}
@@ -466,7 +464,7 @@ namespace ProductNW7CheckDigit
 									{
 										case 0:
 											// Every item is preceded by the separator and the
-											// leading one is trimmed when the line is written.
+											// leading one is dropped when the line is written.
 											sb.Append(seperateChar.ToString() + builtItem );
 											break;
 
@@ -485,9 +483,7 @@ namespace ProductNW7CheckDigit
 									sb.Append(seperateChar.ToString() + readbuf[j] );
 								}
 							}
-							// TrimStart removes every leading separator, so a line whose first
-							// items are empty loses those columns.
-							sw.WriteLine(sb.ToString().TrimStart(seperateChar));
+							sw.WriteLine(sb.ToString().Substring(1));
 
 						}
 						MessageBox.Show("処理を終了しました。");
@@ -500,12 +496,12 @@ namespace ProductNW7CheckDigit
 		}
 		
 		/// <summary>
-		/// Returns true only for the characters A, B, C and D.
+		/// Returns true only for the characters A to D and a to d.
 		/// </summary>
 		private bool CheckChara(char sschar)
 		{
 			// スタートストップキャラA-D以外無効処理
-			if(sschar < 'A' || sschar > 'D' || (sschar >= 'a' && sschar <= 'd') )
+			if((sschar < 'A' || sschar > 'D') && (sschar < 'a' || sschar > 'd'))
 			{
 				return false;
 			}
