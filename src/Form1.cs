@@ -41,8 +41,8 @@ namespace ProductNW7CheckDigit
 			Version v = System.Reflection.Assembly.GetEntryAssembly().GetName().Version;
 			this.VersionStatusLabel.Text= this.ProductName +"   Ver." + v.Major.ToString()  + "."
 				+ v.Minor.ToString() + "."
-				+ v.Revision.ToString()  + "."
-				+ v.Build.ToString();
+				+ v.Build.ToString()  + "."
+				+ v.Revision.ToString();
 		}
 
 

@@ -29,7 +29,7 @@ namespace ProductNW7CheckDigit.Tests
 					((ComboBox)Driver.Control(form, "StopCharacterComboBox")).Text,
 					((CheckBox)Driver.Control(form, "AddStartStopCharacterCheckBob")).Checked,
 					((NumericUpDown)Driver.Control(form, "TargetColumnNumericUpDown")).Value,
-					((ToolStripStatusLabel)Driver.Control(form, "VersionStatusLabel")).Text.Contains("Ver.1.0.0.0"));
+					((ToolStripStatusLabel)Driver.Control(form, "VersionStatusLabel")).Text.EndsWith("Ver.1.2.3.4"));
 				((Button)Driver.Control(form, "ExitButton")).PerformClick();
 			});
 			Assert.IsType<Form1>(form);
