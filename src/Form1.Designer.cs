@@ -13,7 +13,7 @@ namespace ProductNW7CheckDigit
 		private System.Windows.Forms.ComboBox StartCharacterComboBox;
 		private System.Windows.Forms.ComboBox StopCharacterComboBox;
 		private System.Windows.Forms.CheckBox ConvertLowerCheckBox;
-		private System.Windows.Forms.CheckBox AddStartStopCharacterCheckBob;
+		private System.Windows.Forms.CheckBox AddStartStopCharacterCheckBox;
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.Button ExitButton;
 		private System.Windows.Forms.Button ExecuteButton;
@@ -51,7 +51,7 @@ namespace ProductNW7CheckDigit
 			this.StartCharacterComboBox = new System.Windows.Forms.ComboBox();
 			this.StopCharacterComboBox = new System.Windows.Forms.ComboBox();
 			this.ConvertLowerCheckBox = new System.Windows.Forms.CheckBox();
-			this.AddStartStopCharacterCheckBob = new System.Windows.Forms.CheckBox();
+			this.AddStartStopCharacterCheckBox = new System.Windows.Forms.CheckBox();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.ExitButton = new System.Windows.Forms.Button();
 			this.ExecuteButton = new System.Windows.Forms.Button();
@@ -208,21 +208,21 @@ namespace ProductNW7CheckDigit
 			this.ConvertLowerCheckBox.Text = "英文字を小文字とする";
 			this.ConvertLowerCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// AddStartStopCharacterCheckBob
+			// AddStartStopCharacterCheckBox
 			// 
-			this.AddStartStopCharacterCheckBob.AutoSize = true;
-			this.AddStartStopCharacterCheckBob.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
-			this.AddStartStopCharacterCheckBob.Location = new System.Drawing.Point(23, 9);
-			this.AddStartStopCharacterCheckBob.Name = "AddStartStopCharacterCheckBob";
-			this.AddStartStopCharacterCheckBob.Size = new System.Drawing.Size(267, 22);
-			this.AddStartStopCharacterCheckBob.TabIndex = 0;
-			this.AddStartStopCharacterCheckBob.Text = "スタート・ストップキャラクターを付加する";
-			this.AddStartStopCharacterCheckBob.UseVisualStyleBackColor = true;
+			this.AddStartStopCharacterCheckBox.AutoSize = true;
+			this.AddStartStopCharacterCheckBox.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+			this.AddStartStopCharacterCheckBox.Location = new System.Drawing.Point(23, 9);
+			this.AddStartStopCharacterCheckBox.Name = "AddStartStopCharacterCheckBox";
+			this.AddStartStopCharacterCheckBox.Size = new System.Drawing.Size(267, 22);
+			this.AddStartStopCharacterCheckBox.TabIndex = 0;
+			this.AddStartStopCharacterCheckBox.Text = "スタート・ストップキャラクターを付加する";
+			this.AddStartStopCharacterCheckBox.UseVisualStyleBackColor = true;
 			// 
 			// panel1
 			// 
 			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.panel1.Controls.Add(this.AddStartStopCharacterCheckBob);
+			this.panel1.Controls.Add(this.AddStartStopCharacterCheckBox);
 			this.panel1.Controls.Add(this.StopCharacterComboBox);
 			this.panel1.Controls.Add(this.label2);
 			this.panel1.Controls.Add(this.StartCharacterComboBox);

@@ -25,7 +25,7 @@ namespace ProductNW7CheckDigit
 			// 初期値の定義
 			this.CheckDigitMethodComboBox.SelectedIndex =0;
 			this.InsertColumnMethodComboBox.SelectedIndex = 0;
-			this.AddStartStopCharacterCheckBob.Checked = true;
+			this.AddStartStopCharacterCheckBox.Checked = true;
 
 			this.StartCharacterComboBox.SelectedIndex = 0;
 			this.StopCharacterComboBox.SelectedIndex = 0;
@@ -165,7 +165,7 @@ namespace ProductNW7CheckDigit
 							string targetDataArrange;
 
 
-							if(this.AddStartStopCharacterCheckBob.Checked == false)
+							if(this.AddStartStopCharacterCheckBox.Checked == false)
 							{
 								// スタートストップキャラクターを削除する場合
  								if(targetData.Length < 3)

@@ -27,7 +27,7 @@ namespace ProductNW7CheckDigit.Tests
 				defaults = String.Join("|", method.Text,
 					((ComboBox)Driver.Control(form, "StartCharacterComboBox")).Text,
 					((ComboBox)Driver.Control(form, "StopCharacterComboBox")).Text,
-					((CheckBox)Driver.Control(form, "AddStartStopCharacterCheckBob")).Checked,
+					((CheckBox)Driver.Control(form, "AddStartStopCharacterCheckBox")).Checked,
 					((NumericUpDown)Driver.Control(form, "TargetColumnNumericUpDown")).Value,
 					((ToolStripStatusLabel)Driver.Control(form, "VersionStatusLabel")).Text.EndsWith("Ver.1.2.3.4"));
 				((Button)Driver.Control(form, "ExitButton")).PerformClick();
