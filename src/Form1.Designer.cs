@@ -106,7 +106,7 @@ namespace ProductNW7CheckDigit
 			this.SelectInputFileButton.TabIndex = 0;
 			this.SelectInputFileButton.Text = "処理ファイル";
 			this.SelectInputFileButton.UseVisualStyleBackColor = true;
-			this.SelectInputFileButton.Click += new System.EventHandler(this.button1_Click);
+			this.SelectInputFileButton.Click += new System.EventHandler(this.SelectInputFileButton_Click);
 			// 
 			// InputFilePathTextBox
 			// 
@@ -240,7 +240,7 @@ namespace ProductNW7CheckDigit
 			this.ExitButton.TabIndex = 12;
 			this.ExitButton.Text = "終了";
 			this.ExitButton.UseVisualStyleBackColor = true;
-			this.ExitButton.Click += new System.EventHandler(this.button2_Click);
+			this.ExitButton.Click += new System.EventHandler(this.ExitButton_Click);
 			// 
 			// ExecuteButton
 			// 
@@ -250,7 +250,7 @@ namespace ProductNW7CheckDigit
 			this.ExecuteButton.TabIndex = 11;
 			this.ExecuteButton.Text = "実行";
 			this.ExecuteButton.UseVisualStyleBackColor = true;
-			this.ExecuteButton.Click += new System.EventHandler(this.button3_Click);
+			this.ExecuteButton.Click += new System.EventHandler(this.ExecuteButton_Click);
 			// 
 			// NW7StatusStrip
 			// 

@@ -46,12 +46,12 @@ namespace ProductNW7CheckDigit
 		}
 
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void ExitButton_Click(object sender, System.EventArgs e)
 		{
 			Application.Exit();
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void SelectInputFileButton_Click(object sender, System.EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Title = "処理するCSVファイルを選択してください。";
@@ -86,7 +86,7 @@ namespace ProductNW7CheckDigit
 			MOD9DSR,
 		}
 
-		private void button3_Click(object sender, System.EventArgs e)
+		private void ExecuteButton_Click(object sender, System.EventArgs e)
 		{
 			// 入力項目チェック
 			if(this.InputFilePathTextBox.Text == String.Empty)
