@@ -224,9 +224,8 @@ namespace ProductNW7CheckDigit
 
 							// 算出処理
 							string result = String.Empty;
-							// Index 0 is modulus 16, which works on characters; every other method
-							// works on digits.
-							if(this.CheckDigitMethodComboBox.SelectedIndex > 0)
+							// Modulus 16 works on characters; every other method works on digits.
+							if(this.CheckDigitMethodComboBox.SelectedIndex > (int)CDMETHOD.MOD16)
 							{
 								int i=0; //　SUM用変数
 								int addition= 0; // 加重モジュラス11の補助計算用
